@@ -25,6 +25,7 @@ namespace Tests
         {
             Assert.IsType<TagProcessorEventLog>(Processor("EVENT LOG ups"));
             Assert.NotNull(Processor("SystemOperationMode"));
+            Assert.NotNull(Processor("helloworld"));
             Assert.Null(Processor("Battery Voltage"));
             Assert.Null(Processor(null));
         }
@@ -39,6 +40,21 @@ namespace Tests
             Assert.False(((ResultFromPluginBoolean)mode.ReadValue(link)).Value);
             link.Offline = true;
             Assert.Equal(CompletionStatus.NoResponse, mode.ReadValue(link).Status);
+        }
+
+        [Fact]
+        public void HelloWorldReadsTheTextAndGreets()
+        {
+            TagProcessor hello = Processor("HelloWorld");
+            string text = "Symmetra PX1";
+            for (int i = 0; i < 6; i++)
+            {
+                link.Registers[i] = (short)(text[2 * i] << 8 | text[2 * i + 1]);
+            }
+            Assert.Equal("Symmetra PX1!", ((ResultFromPluginString)hello.ReadValue(link)).Value);
+            Assert.Equal("Greeting from device UPS 1", ((ResultFromPluginString)hello.ReadLabel(link, "HelloWorld", "UPS 1")).Value);
+            link.Offline = true;
+            Assert.Equal(CompletionStatus.NoResponse, hello.ReadValue(link).Status);
         }
 
         [Fact]

@@ -32,6 +32,10 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
                 {
                     return new TagProcessorLoadProtected( tag );
                 }
+                else if( tag.StartsWith( "HelloWorld", StringComparison.InvariantCultureIgnoreCase ) )
+                {
+                    return new TagProcessorHelloWorld( tag );
+                }
             }
             return null;
         }
