@@ -5,10 +5,7 @@ namespace MELSALIO.DataAcquisition.Udf.Plugins
     {
         protected Device(int deviceId)
         {
-            DeviceId = deviceId;
         }
-
-        public int DeviceId { get; }
 
         public abstract void InitializeBatch();
 

@@ -11,11 +11,9 @@ namespace MELSALIO.DataAcquisition.Udf.Plugins
     {
         public Timestamp(TimesyncInfo timesyncInfo, DateTime time)
         {
-            TimesyncInfo = timesyncInfo;
             Time = time;
         }
 
-        public TimesyncInfo TimesyncInfo { get; }
         public DateTime Time { get; }
     }
 

@@ -83,13 +83,9 @@ namespace MELSALIO.DataAcquisition.Udf.Plugins
     {
         public ResultFromPluginLogPoll(string cookie, int entriesLeft, LogRecordEvent[] records) : base(CompletionStatus.Okay)
         {
-            Cookie = cookie;
-            EntriesLeft = entriesLeft;
             Records = records;
         }
 
-        public string Cookie { get; }
-        public int EntriesLeft { get; }
         public LogRecordEvent[] Records { get; }
     }
 }

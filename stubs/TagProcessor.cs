@@ -5,10 +5,7 @@ namespace MELSALIO.DataAcquisition.Udf.Plugins
     {
         protected TagProcessor(string tag)
         {
-            Tag = tag;
         }
-
-        public string Tag { get; }
 
         public virtual ResultFromPlugin ReadValue(IDevice device)
         {
