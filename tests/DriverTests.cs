@@ -1,4 +1,3 @@
-using System.Linq;
 using MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva;
 using MELSALIO.DataAcquisition.Udf.Plugins;
 using Stubs;
