@@ -18,7 +18,7 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
         private const uint UpsCommonEventHandle = 10001;
         private const string PersistedActive = "1";
         private const string PersistedInactive = "0";
-        private const string UpsoperationModeBatteryTestEventHandle = "H:20003";
+        private const string UpsOperationModeBatteryTestEventHandle = "H:20003";
         private const uint UpsBatteryStatusCauseHandle = 155189447;
         private const uint UpsBatteryStatusEffectHandle = 155189448;
         private static string UpsBatteryStatusEventHandleValue;
@@ -40,8 +40,8 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
                     return new ResultFromPluginJustStatus(result.Status);
             }
 
-            var result1 = new List<LogRecordEvent>();
-            var persistedstates = new Dictionary<int, EventState>();
+            var records = new List<LogRecordEvent>();
+            var statesToPersist = new Dictionary<int, EventState>();
 
             if (device != null)
             {
@@ -55,51 +55,51 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
 
 
                 #region UPSEvents (Each register with multiple events)
-                foreach (EventInfo eventList in eventInfo)
+                foreach (EventInfo eventEntry in eventInfo)
                 {
                     if (result.IsOkay)
                     {
                         // There is a cause but no value so maintain its displayed value, find this value as it is from webcard
                         UpsBatteryStatusEventHandleValue = ((((ResultToPluginRegisters)result).Value[0] & 0x200) != 0) ? PersistedActive : PersistedInactive;
 
-                        if (eventList.Id != 0)
+                        if (eventEntry.Id != 0)
                         {
                             var actualRecord = 0x0;
-                            if (eventList.Register >= this.firstRegisterAddress && TotalEventsRead <= TotalEvents)
+                            if (eventEntry.Register >= this.firstRegisterAddress && TotalEventsRead <= TotalEvents)
                             {
-                                actualRecord = ((ResultToPluginRegisters)result).Value[eventList.Register - (this.firstRegisterAddress + 1)] & eventList.Mask;
+                                actualRecord = ((ResultToPluginRegisters)result).Value[eventEntry.Register - (this.firstRegisterAddress + 1)] & eventEntry.Mask;
                                 TotalEventsRead++;
                             }
-                            if (actualRecord == eventList.Mask)
+                            if (actualRecord == eventEntry.Mask)
                             {
-                                if (eventList.LastLoggedState != EventState.Active && eventList.LastLoggedState == EventState.None || eventList.LastLoggedState == EventState.Inactive)
+                                if (eventEntry.LastLoggedState != EventState.Active && eventEntry.LastLoggedState == EventState.None || eventEntry.LastLoggedState == EventState.Inactive)
                                 {
-                                    if (eventList.EffectH == UpsoperationModeBatteryTestEventHandle)
-                                        result1.Add(GetActiveEventInfo(eventList, UpsBatteryStatusCauseHandle.ToString(), PersistedActive, "Battery Test in Progress", UpsBatteryStatusEffectHandle.ToString()));
+                                    if (eventEntry.EffectH == UpsOperationModeBatteryTestEventHandle)
+                                        records.Add(GetActiveEventInfo(eventEntry, UpsBatteryStatusCauseHandle.ToString(), PersistedActive, "Battery Test in Progress", UpsBatteryStatusEffectHandle.ToString()));
                                     else
-                                        result1.Add(GetActiveEventInfo(eventList, "Active"));
-                                    eventList.LastLoggedState = EventState.Active;
-                                    persistedstates.Add(eventList.Id, eventList.LastLoggedState);
+                                        records.Add(GetActiveEventInfo(eventEntry, "Active"));
+                                    eventEntry.LastLoggedState = EventState.Active;
+                                    statesToPersist.Add(eventEntry.Id, eventEntry.LastLoggedState);
                                 }
                             }
-                            else if (actualRecord == 0x0 && eventList.LastLoggedState == EventState.Active)
+                            else if (actualRecord == 0x0 && eventEntry.LastLoggedState == EventState.Active)
                             {
-                                if (eventList.EffectH == UpsoperationModeBatteryTestEventHandle)
-                                    result1.Add(GetInactiveEventInfo(eventList, UpsBatteryStatusCauseHandle.ToString(), UpsBatteryStatusEventHandleValue, "Battery Test Completed", UpsBatteryStatusEffectHandle.ToString()));
+                                if (eventEntry.EffectH == UpsOperationModeBatteryTestEventHandle)
+                                    records.Add(GetInactiveEventInfo(eventEntry, UpsBatteryStatusCauseHandle.ToString(), UpsBatteryStatusEventHandleValue, "Battery Test Completed", UpsBatteryStatusEffectHandle.ToString()));
                                 else
-                                    result1.Add(GetInactiveEventInfo(eventList, "Inactive"));
-                                eventList.LastLoggedState = EventState.Inactive;
-                                persistedstates.Add(eventList.Id, eventList.LastLoggedState);
+                                    records.Add(GetInactiveEventInfo(eventEntry, "Inactive"));
+                                eventEntry.LastLoggedState = EventState.Inactive;
+                                statesToPersist.Add(eventEntry.Id, eventEntry.LastLoggedState);
                             }
                         }
                     }
                 }
                 #endregion
             }
-            if (persistedstates.Count > 0)
-                PersistStates(device, persistedstates);
+            if (statesToPersist.Count > 0)
+                PersistStates(device, statesToPersist);
 
-            return new ResultFromPluginLogPoll(null, 0, result1.ToArray());
+            return new ResultFromPluginLogPoll(null, 0, records.ToArray());
         }
 
         public static LogRecordEvent GetActiveEventInfo(EventInfo eventInfo, string effectValue)
@@ -115,7 +115,7 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
                 eventInfo.EffectH, effectValue);
         }
 
-        public static LogRecordEvent GetActiveEventInfo(EventInfo eventInfo, string causeHandle, string causeValue, string effectValue, string EffectHandle)
+        public static LogRecordEvent GetActiveEventInfo(EventInfo eventInfo, string causeHandle, string causeValue, string effectValue, string effectHandle)
         {
             var timestamp = new Timestamp(new TimesyncInfo(), DateTime.UtcNow);
             const uint eventFlags = 22;
@@ -125,7 +125,7 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
                 eventInfo.Id, eventFlags, eventFlagsGone,
                 0, eventInfo.Id.ToString(),
                 "H:" + causeHandle, causeValue,
-                "H:" + EffectHandle, effectValue);
+                "H:" + effectHandle, effectValue);
         }
         public static LogRecordEvent GetInactiveEventInfo(EventInfo eventInfo, string effectValue)
         {
@@ -160,14 +160,14 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
                 parentDevice.EventInfo = GetAllEventInfo();
 
             //GET
-            foreach (EventInfo eventList in parentDevice.EventInfo)
+            foreach (EventInfo eventEntry in parentDevice.EventInfo)
             {
-                ResultToPlugin resultGet = device.Send(new RequestFromPluginInfoQuery(new string[] { "GET Storage." + eventList.Id }));
+                ResultToPlugin resultGet = device.Send(new RequestFromPluginInfoQuery(new string[] { "GET Storage." + eventEntry.Id }));
                 if (resultGet.IsOkay)
                 {
                     if (Enum.TryParse(((ResultToPluginStrings)resultGet).Value[0], out EventState eventState))
                     {
-                        eventList.LastLoggedState = eventState;
+                        eventEntry.LastLoggedState = eventState;
                     }
                 }
             }
@@ -185,13 +185,13 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
             var length = statesToPersist.Count;
             if (length < 1)
                 return;
-            var sb = new List<string>();
+            var queries = new List<string>();
             foreach (var data in statesToPersist)
             {
-                sb.Add("PUT Storage." + data.Key + "=" + data.Value);
+                queries.Add("PUT Storage." + data.Key + "=" + data.Value);
 
             }
-            device.Send(new RequestFromPluginInfoQuery(sb.ToArray()));
+            device.Send(new RequestFromPluginInfoQuery(queries.ToArray()));
 
             #endregion
         }
@@ -200,7 +200,7 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
             var eventInfo = new List<EventInfo>();
             eventInfo.Add(new EventInfo() { Id = 10001, Register = 1, Mask = 0x0001, LastLoggedState = EventState.None, CauseH = "H:10001", CauseValue = " ", EffectH = "H:20001", NumberRegisters = 1 });
             eventInfo.Add(new EventInfo() { Id = 10004, Register = 1, Mask = 0x0004, LastLoggedState = EventState.None, CauseH = "H:10001", CauseValue = " ", EffectH = "H:20002", NumberRegisters = 1 });
-            eventInfo.Add(new EventInfo() { Id = 10008, Register = 1, Mask = 0x0008, LastLoggedState = EventState.None, CauseH = "H:10001", CauseValue = " ", EffectH = UpsoperationModeBatteryTestEventHandle, NumberRegisters = 1 });
+            eventInfo.Add(new EventInfo() { Id = 10008, Register = 1, Mask = 0x0008, LastLoggedState = EventState.None, CauseH = "H:10001", CauseValue = " ", EffectH = UpsOperationModeBatteryTestEventHandle, NumberRegisters = 1 });
             eventInfo.Add(new EventInfo() { Id = 14000, Register = 1, Mask = 0x4000, LastLoggedState = EventState.None, CauseH = "H:10001", CauseValue = " ", EffectH = "H:20004", NumberRegisters = 1 });
             eventInfo.Add(new EventInfo() { Id = 18000, Register = 1, Mask = 0x8000, LastLoggedState = EventState.None, CauseH = "H:10001", CauseValue = " ", EffectH = "H:20005", NumberRegisters = 1 });
             eventInfo.Add(new EventInfo() { Id = 10002, Register = 1, Mask = 0x0002, LastLoggedState = EventState.None, CauseH = "H:10001", CauseValue = " ", EffectH = "H:20006", NumberRegisters = 1 });
