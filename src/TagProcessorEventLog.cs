@@ -105,8 +105,8 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
         public static LogRecordEvent GetActiveEventInfo(EventInfo eventInfo, string effectValue)
         {
             var timestamp = new Timestamp(new TimesyncInfo(), DateTime.UtcNow);
-            const uint eventFlags = 22;
-            const uint eventFlagsGone = 22;
+            const uint eventFlags = (uint)EventState.Active;
+            const uint eventFlagsGone = (uint)EventState.Active;
 
             return new LogRecordEvent(timestamp, eventInfo.Id,
                 eventInfo.Id, eventFlags, eventFlagsGone,
@@ -118,8 +118,8 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
         public static LogRecordEvent GetActiveEventInfo(EventInfo eventInfo, string causeHandle, string causeValue, string effectValue, string effectHandle)
         {
             var timestamp = new Timestamp(new TimesyncInfo(), DateTime.UtcNow);
-            const uint eventFlags = 22;
-            const uint eventFlagsGone = 22;
+            const uint eventFlags = (uint)EventState.Active;
+            const uint eventFlagsGone = (uint)EventState.Active;
 
             return new LogRecordEvent(timestamp, eventInfo.Id,
                 eventInfo.Id, eventFlags, eventFlagsGone,
@@ -130,8 +130,8 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
         public static LogRecordEvent GetInactiveEventInfo(EventInfo eventInfo, string effectValue)
         {
             var timestamp = new Timestamp(new TimesyncInfo(), DateTime.UtcNow);
-            const uint eventFlags = 38;
-            const uint eventFlagsGone = 38;
+            const uint eventFlags = (uint)EventState.Inactive;
+            const uint eventFlagsGone = (uint)EventState.Inactive;
 
             return new LogRecordEvent(timestamp, eventInfo.Id,
                 eventInfo.Id, eventFlags, eventFlagsGone,
@@ -143,8 +143,8 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
         public static LogRecordEvent GetInactiveEventInfo(EventInfo eventInfo, string causeHandle, string causeValue, string effectValue, string effectHandle)
         {
             var timestamp = new Timestamp(new TimesyncInfo(), DateTime.UtcNow);
-            const uint eventFlags = 38;
-            const uint eventFlagsGone = 38;
+            const uint eventFlags = (uint)EventState.Inactive;
+            const uint eventFlagsGone = (uint)EventState.Inactive;
             return new LogRecordEvent(timestamp, eventInfo.Id,
                 eventInfo.Id, eventFlags, eventFlagsGone,
                 0, eventInfo.Id.ToString(),
