@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using MELSALIO.DataAcquisition.Udf.Plugins;
 
 namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
@@ -182,8 +181,7 @@ namespace MELSALIO.DataAcquisition.DeviceDrivers.SymmetraPX_250_500Kva
         {
             #region custom code
             //PUT
-            var length = statesToPersist.Count;
-            if (length < 1)
+            if (statesToPersist.Count < 1)
                 return;
             var queries = new List<string>();
             foreach (var data in statesToPersist)
